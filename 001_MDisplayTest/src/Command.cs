@@ -83,6 +83,8 @@ namespace MDisplayTest
 		new Command(CommandCode.DRAW_TEXT_CENTER, "DrawTextCenter", typeof(float), typeof(float), typeof(string), typeof(float)),
 		new Command(CommandCode.FILL_TEXT_RIGHT, "FillTextRight", typeof(float), typeof(float), typeof(string), typeof(float)),
 		new Command(CommandCode.FILL_TEXT_CENTER, "FillTextCenter", typeof(float), typeof(float), typeof(string), typeof(float)),
+		new Command(CommandCode.ENABLE_CHECKSUM, "EnableChecksum"),
+		new Command(CommandCode.DISABLE_CHECKSUM, "DisableChecksum"),
       };
 
       // Both lookup tables are filled only here, before any static member is used; GetCommand does

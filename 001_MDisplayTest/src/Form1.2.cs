@@ -500,7 +500,7 @@ namespace MDisplayTest
 
         private void _arcToButton_Click(object sender, EventArgs e)
         {
-            SendCommand(String.Format("ArcTo {0} {1} {2} {3} {4} {5}", _arcToXTextBox.Text, _arcToYTextBox.Text, _arcToHorizontalRadiusTextBox.Text, _arcToVerticalRadiusTextBox.Text, _arcToRotationAngleTextBox.Text, _arcToLargeArcCheckBox.Checked ? 1 : 0, _arcToSweepCheckBox.Checked ? 1 :0));
+            SendCommand(String.Format("ArcTo {0} {1} {2} {3} {4} {5} {6}", _arcToXTextBox.Text, _arcToYTextBox.Text, _arcToHorizontalRadiusTextBox.Text, _arcToVerticalRadiusTextBox.Text, _arcToRotationAngleTextBox.Text, _arcToLargeArcCheckBox.Checked ? 1 : 0, _arcToSweepCheckBox.Checked ? 1 :0));
         }
 
         private void _curveToQuadraticButton_Click(object sender, EventArgs e)

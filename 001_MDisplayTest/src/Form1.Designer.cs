@@ -1,21 +1,5 @@
 namespace MDisplayTest {
     partial class Form1 {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing) {
-            if (disposing && (components != null)) {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -380,6 +364,8 @@ namespace MDisplayTest {
             this.label87 = new System.Windows.Forms.Label();
             this._delayMillisecondsTextBox = new System.Windows.Forms.TextBox();
             this._delayButton = new System.Windows.Forms.Button();
+            this._enableChecksumButton = new System.Windows.Forms.Button();
+            this._disableChecksumButton = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
@@ -4200,11 +4186,33 @@ namespace MDisplayTest {
             this._delayButton.UseVisualStyleBackColor = true;
             this._delayButton.Click += new System.EventHandler(this._delayButton_Click);
             // 
+            // _enableChecksumButton
+            // 
+            this._enableChecksumButton.Location = new System.Drawing.Point(656, 57);
+            this._enableChecksumButton.Name = "_enableChecksumButton";
+            this._enableChecksumButton.Size = new System.Drawing.Size(100, 23);
+            this._enableChecksumButton.TabIndex = 65;
+            this._enableChecksumButton.Text = "EnableChecksum";
+            this._enableChecksumButton.UseVisualStyleBackColor = true;
+            this._enableChecksumButton.Click += new System.EventHandler(this._enableChecksumButton_Click);
+            // 
+            // _disableChecksumButton
+            // 
+            this._disableChecksumButton.Location = new System.Drawing.Point(765, 57);
+            this._disableChecksumButton.Name = "_disableChecksumButton";
+            this._disableChecksumButton.Size = new System.Drawing.Size(100, 23);
+            this._disableChecksumButton.TabIndex = 66;
+            this._disableChecksumButton.Text = "DisableChecksum";
+            this._disableChecksumButton.UseVisualStyleBackColor = true;
+            this._disableChecksumButton.Click += new System.EventHandler(this._disableChecksumButton_Click);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1008, 730);
+            this.Controls.Add(this._disableChecksumButton);
+            this.Controls.Add(this._enableChecksumButton);
             this.Controls.Add(this.label87);
             this.Controls.Add(this._delayMillisecondsTextBox);
             this.Controls.Add(this._delayButton);

@@ -371,6 +371,8 @@ namespace MDisplayTest
         private TextBox _textRightYTextBox;
         private TextBox _textRightXTextBox;
         private Button _drawTextRightButton;
+        private Button _enableChecksumButton;
+        private Button _disableChecksumButton;
 
         public Form1()
         {
@@ -535,15 +537,20 @@ namespace MDisplayTest
 
                 List<byte> commandBytes = new List<byte>();
                 List<byte> bytesToSend = new List<byte>();
+                // The checksum is taken over the payload before DLE doubling, as the reply check
+                // below takes it over the bytes with the doubling undone.
+                List<byte> checksummedBytes = bytesToSend;
 
                 if (UseBinaryProtocol)
                 {
                     // parse out hex byte from command
+                    checksummedBytes = new List<byte>();
                     foreach (var hex in command.Split(' '))
                     {
                         if (hex != null && hex.Trim() != string.Empty)
                         {
                             byte value = byte.Parse(hex, System.Globalization.NumberStyles.HexNumber);
+                            checksummedBytes.Add(value);
                             BinaryAppendBytes(bytesToSend, new byte[] { value });
                         }
                     }
@@ -560,12 +567,12 @@ namespace MDisplayTest
                     bytesToSend.AddRange(Encoding.UTF8.GetBytes(command));
                 }
 
-                // In binary mode this checksum is taken over bytesToSend, which already holds the
-                // doubled DLE bytes, so each escaped 0x10 counts twice. In text mode it is taken
-                // over the UTF-8 bytes of the command plus the trailing space.
+                // In binary mode this checksum is taken over the payload bytes before DLE doubling,
+                // so an escaped 0x10 counts once. In text mode it is taken over the UTF-8 bytes of
+                // the command plus the trailing space.
                 if (_generateChecksumCheckBox.Checked && computeChecksum)
                 {
-                    UInt16 checksum = ComputeChecksum(bytesToSend);
+                    UInt16 checksum = ComputeChecksum(checksummedBytes);
                     if (UseBinaryProtocol)
                     {
                         // The checksum bytes come out in host byte order, low byte first on the
