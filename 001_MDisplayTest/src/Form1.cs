@@ -537,8 +537,6 @@ namespace MDisplayTest
 
                 List<byte> commandBytes = new List<byte>();
                 List<byte> bytesToSend = new List<byte>();
-                // The checksum is taken over the payload before DLE doubling, as the reply check
-                // below takes it over the bytes with the doubling undone.
                 List<byte> checksummedBytes = bytesToSend;
 
                 if (UseBinaryProtocol)

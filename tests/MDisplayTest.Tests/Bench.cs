@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
@@ -146,7 +147,7 @@ namespace MDisplayTest.Tests
             return message;
         }
 
-        static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
+        static IEnumerable<Control> AllControls(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
         }

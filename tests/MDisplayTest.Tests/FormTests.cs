@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -76,7 +77,7 @@ namespace MDisplayTest.Tests
         public void SubsetFontTakesASurrogatePairAsOneCodePoint()
         {
             var method = Assembly.Load("SubsetFont").GetType("SubsetFont.Program").GetMethod("ToUTF32CodePoints", BindingFlags.NonPublic | BindingFlags.Static);
-            var codePoints = ((System.Collections.Generic.IEnumerable<int>)method.Invoke(null, new object[] { "a\U0001F600b" })).ToArray();
+            var codePoints = ((IEnumerable<int>)method.Invoke(null, new object[] { "a\U0001F600b" })).ToArray();
             Assert.Equal(new[] { 0x61, 0x1F600, 0x62 }, codePoints);
         }
     }
