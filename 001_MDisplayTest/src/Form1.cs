@@ -500,9 +500,10 @@ namespace MDisplayTest
             // Each command opens its own port with the current settings and the finally block
             // closes it, so changes to the line settings take effect on the next send and the port
             // is never held between commands.
-            SerialPort serialPort = new SerialPort(_comPortComboBox.SelectedItem.ToString());
+            SerialPort serialPort = new SerialPort();
             try
             {
+                serialPort.PortName = _comPortComboBox.SelectedItem.ToString();
                 // The "0.5" entry and any unmatched entry both leave StopBits.None.
                 StopBits stopBits = StopBits.None;
                 if ((string)_stopBitsComboBox.SelectedItem == "0.5")
