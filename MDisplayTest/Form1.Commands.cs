@@ -509,7 +509,7 @@ namespace MDisplayTest
             SendCommand(String.Format("CurveTo {0} {1} {2} {3}", _curveToQuadraticXTextBox.Text, _curveToQuadraticYTextBox.Text, _curveToQuadraticControlXTextBox.Text, _curveToQuadraticControlYTextBox.Text));
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void _curveToCubicButton_Click(object sender, EventArgs e)
         {
             SendCommand(String.Format("CurveTo {0} {1} {2} {3} {4} {5}", _curveToCubicXTextBox.Text, _curveToCubicYTextBox.Text, _curveToCubicControl1XTextBox.Text, _curveToCubicControl1YTextBox.Text, _curveToCubicControl2XTextBox.Text, _curveToCubicControl2YTextBox.Text));
         }

@@ -128,7 +128,7 @@ namespace MDisplayTest {
             this.label84 = new System.Windows.Forms.Label();
             this._curveToCubicYTextBox = new System.Windows.Forms.TextBox();
             this._curveToCubicXTextBox = new System.Windows.Forms.TextBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this._curveToCubicButton = new System.Windows.Forms.Button();
             this.label76 = new System.Windows.Forms.Label();
             this._curveToQuadraticControlYTextBox = new System.Windows.Forms.TextBox();
             this.label77 = new System.Windows.Forms.Label();
@@ -1555,7 +1555,7 @@ namespace MDisplayTest {
             this.tabPage5.Controls.Add(this.label84);
             this.tabPage5.Controls.Add(this._curveToCubicYTextBox);
             this.tabPage5.Controls.Add(this._curveToCubicXTextBox);
-            this.tabPage5.Controls.Add(this.button1);
+            this.tabPage5.Controls.Add(this._curveToCubicButton);
             this.tabPage5.Controls.Add(this.label76);
             this.tabPage5.Controls.Add(this._curveToQuadraticControlYTextBox);
             this.tabPage5.Controls.Add(this.label77);
@@ -1707,15 +1707,15 @@ namespace MDisplayTest {
             this._curveToCubicXTextBox.Text = "50";
             this._curveToCubicXTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // button1
+            // _curveToCubicButton
             // 
-            this.button1.Location = new System.Drawing.Point(536, 74);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(105, 23);
-            this.button1.TabIndex = 114;
-            this.button1.Text = "CurveTo (Cubic)";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this._curveToCubicButton.Location = new System.Drawing.Point(536, 74);
+            this._curveToCubicButton.Name = "_curveToCubicButton";
+            this._curveToCubicButton.Size = new System.Drawing.Size(105, 23);
+            this._curveToCubicButton.TabIndex = 114;
+            this._curveToCubicButton.Text = "CurveTo (Cubic)";
+            this._curveToCubicButton.UseVisualStyleBackColor = true;
+            this._curveToCubicButton.Click += new System.EventHandler(this._curveToCubicButton_Click);
             // 
             // label76
             // 

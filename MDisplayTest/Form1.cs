@@ -229,7 +229,7 @@ namespace MDisplayTest
         private Label label84;
         private TextBox _curveToCubicYTextBox;
         private TextBox _curveToCubicXTextBox;
-        private Button button1;
+        private Button _curveToCubicButton;
         private Label label76;
         private TextBox _curveToQuadraticControlYTextBox;
         private Label label77;

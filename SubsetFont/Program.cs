@@ -17,7 +17,7 @@ namespace SubsetFont
 				yield return char.ConvertToUtf32(s, i);
 		}
 
-		static void Main(string[] ingoreMe)
+		static void Main(string[] ignoreMe)
 		{
 			// Uses the raw command line, where index 0 is the executable path, so the three paths
 			// sit at indexes 1 to 3.

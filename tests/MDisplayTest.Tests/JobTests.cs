@@ -115,7 +115,7 @@ namespace MDisplayTest.Tests
                     .Sends("_curveToQuadraticButton", "CurveTo 1 2 3 4");
                 bench.Set("_curveToCubicXTextBox", "1", "_curveToCubicYTextBox", "2", "_curveToCubicControl1XTextBox", "3",
                     "_curveToCubicControl1YTextBox", "4", "_curveToCubicControl2XTextBox", "5", "_curveToCubicControl2YTextBox", "6")
-                    .Sends("button1", "CurveTo 1 2 3 4 5 6");
+                    .Sends("_curveToCubicButton", "CurveTo 1 2 3 4 5 6");
                 bench.Sends("_closePathButton", "ClosePath");
                 bench.Sends("_drawPathButton", "DrawPath");
                 bench.Sends("_fillPathButton", "FillPath");
