@@ -181,21 +181,21 @@ namespace MDisplayTest
                             // Strings go as UTF-8 followed by one zero byte, so a character may
                             // take several bytes: é -> C3 A9, then 00.
                             var bytes = new List<Byte>(Encoding.UTF8.GetBytes(argumentString));
-                            bytes.Add((Byte)0); // null-terminator
+                            bytes.Add(0); // null-terminator
                             argumentBytes = bytes.ToArray();
                         }
                         else if (argumentType == typeof(LineCap))
                         {
                             // Names match case-insensitively, and Enum.Parse also accepts a
-                            // numeric string. The value is narrowed to a byte and then widened to
+                            // numeric string. The byte value is widened to
                             // two bytes, so it always goes as nn 00.
                             var value = (LineCap)Enum.Parse(typeof(LineCap), argumentString, true);
-                            argumentBytes = BitConverter.GetBytes((Int16)(Byte)value);
+                            argumentBytes = BitConverter.GetBytes((Int16)value);
                         }
                         else if (argumentType == typeof(LineJoin))
                         {
                             var value = (LineJoin)Enum.Parse(typeof(LineJoin), argumentString, true);
-                            argumentBytes = BitConverter.GetBytes((Int16)(Byte)value);
+                            argumentBytes = BitConverter.GetBytes((Int16)value);
                         }
                         // Each byte becomes two uppercase hex digits plus a space, so the encoded
                         // text always ends with a trailing space.

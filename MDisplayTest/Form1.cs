@@ -428,7 +428,7 @@ namespace MDisplayTest
             // Enter sends the box text as it stands, with computeChecksum false, so no checksum is
             // ever appended to typed commands. Handled stops the key from reaching the text box,
             // and SelectAll lets the next command replace the text.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SendRawCommand(_commandTextBox.Text, false);
                 _commandTextBox.SelectAll();
